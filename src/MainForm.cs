@@ -712,7 +712,6 @@ namespace Mail
             {
                 string filename = ofdtool.FileName;
                 ArrayList temp1 = new ArrayList();
-                lbSmtpHosts.Items.Clear();
                 try
                 {
                     XmlDocument xmdoc = new XmlDocument();
