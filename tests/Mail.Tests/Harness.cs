@@ -50,8 +50,12 @@ namespace Mail.Tests
             }
             Form = new MainForm();
             Form.Show();
+            // The user browses to the working folder in the file dialogs.
+            Get<FileDialog>("sfdtool").InitialDirectory = Get<FileDialog>("ofdtool").InitialDirectory = Folder;
             user.Interval = 100;
-            user.Tick += (s, e) => AnswerDialogs();
+            // Answers go through the message queue, so that a box that an answer opens is
+            // answered in turn.
+            user.Tick += (s, e) => Form.BeginInvoke(new MethodInvoker(AnswerDialogs));
             user.Start();
         }
 
