@@ -289,9 +289,9 @@ namespace Mail
 
             notifyManner = 3;
             if (cbMail.Checked == false)
-                notifyManner -= 2;
-            if (cbShortMsg.Checked == false)
                 notifyManner -= 1;
+            if (cbShortMsg.Checked == false)
+                notifyManner -= 2;
         }
         /// <summary>
         /// 核实要添加的smtp服务器是否已经在列表中存在了
