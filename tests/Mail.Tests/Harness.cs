@@ -63,7 +63,7 @@ namespace Mail.Tests
         {
             foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (dialog == Form || !dialog.Visible)
+                if (!dialog.Modal || !dialog.Visible)
                     continue;
                 List<Control> controls = All(dialog).ToList();
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);

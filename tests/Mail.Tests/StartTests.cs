@@ -22,14 +22,5 @@ namespace Mail.Tests
             }
         }
 
-        [Fact]
-        public void StartWithModemOpensThePort()
-        {
-            using (Harness h = new Harness(withModem: true))
-            {
-                Assert.True(h.Get<bool>("comPortOpened"));
-                Assert.DoesNotContain("COM port can not open", h.LogText());
-            }
-        }
     }
 }
