@@ -21,6 +21,5 @@ namespace Mail.Tests
                 Assert.Contains("[alert] COM port can not open", h.LogText());
             }
         }
-
     }
 }
