@@ -30,6 +30,7 @@ namespace Mail.Tests
         /// <summary>Lines that the modem stand-in printed.</summary>
         public readonly List<string> Modem = new List<string>();
         private readonly Process modem;
+        private readonly HashSet<Form> answered = new HashSet<Form>();
         private readonly System.Windows.Forms.Timer user = new System.Windows.Forms.Timer();
 
         public Harness(bool withModem = false)
@@ -63,8 +64,10 @@ namespace Mail.Tests
         {
             foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (!dialog.Modal || !dialog.Visible)
+                if (!dialog.Modal || !dialog.Visible || !answered.Add(dialog))
                     continue;
+                // A dialog is answered once each time it is shown.
+                dialog.VisibleChanged += (s, e) => answered.Remove(dialog);
                 List<Control> controls = All(dialog).ToList();
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
