@@ -41,10 +41,12 @@ namespace Mail
                     message.SubjectEncoding = Encoding.UTF8;
                     message.Body = content;
                     message.BodyEncoding = Encoding.UTF8;
-                    SmtpClient client = new SmtpClient(smtp.Server, smtp.Port);
-                    client.EnableSsl = smtp.EnableSsl;
-                    client.Credentials = new NetworkCredential(smtp.AccountName, smtp.Password);
-                    client.Send(message);
+                    using (SmtpClient client = new SmtpClient(smtp.Server, smtp.Port))
+                    {
+                        client.EnableSsl = smtp.EnableSsl;
+                        client.Credentials = new NetworkCredential(smtp.AccountName, smtp.Password);
+                        client.Send(message);
+                    }
                 }
                 return true;
             }
