@@ -62,6 +62,9 @@ namespace Mail.Tests
 
         private void AnswerDialogs()
         {
+            // A call queued before Dispose must not answer the next test's dialogs.
+            if (!user.Enabled)
+                return;
             foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (!dialog.Modal || !dialog.Visible || !answered.Add(dialog))
