@@ -21,9 +21,9 @@ namespace Mail
         private ArrayList smtpList = new ArrayList();
         private ArrayList mailRecverList = new ArrayList();
         private ArrayList smsRecverList = new ArrayList();
-        private ArrayList serverList = new ArrayList();//由ServerMsgInfo组成
+        private ArrayList serverList = ArrayList.Synchronized(new ArrayList());//由ServerMsgInfo组成
         /// <summary>
-        /// $IP and $SEC are replaced in scanServers when an alert mail is built.
+        /// $IP and $SEC are replaced in scanServers when an alert mail or SMS is built.
         /// </summary>
         private string mailContentAuto = "您好，系统检测到$IP已经$SEC秒没有响应了，请管理员检查！";
         private string mailSubject = "来自聚生网管的邮件通知";
@@ -74,8 +74,8 @@ namespace Mail
                 s = "离线";
             // index is the host's position in serverList. Rows and list entries are appended
             // together, so the row at index normally holds serverIP. The scan by IP below covers
-            // the case where they no longer line up.
-            string ip = dgvMachines.Rows[index].Cells[0].Value.ToString();
+            // the case where they no longer line up, or the row is gone after a clear or delete.
+            string ip = index < dgvMachines.Rows.Count ? dgvMachines.Rows[index].Cells[0].Value.ToString() : "";
             if (ip.Equals(serverIP))
                 this.dgvMachines.Rows[index].Cells[1].Value = s;
             else
@@ -130,11 +130,20 @@ namespace Mail
                     // serverList[0]. The add and load handlers keep serverList at one entry.
                     for (int i = 0; i < serverList.Count; i++)
                     {
-                        ping.Pinging(((ServerMsgInfo)serverList[i]).ServerIPAddress, 255, 65535u);
+                        // The UI thread may clear or reload the list during a sweep, so the entry
+                        // is taken once, under the list's lock, and the sweep works on it alone.
+                        ServerMsgInfo server;
+                        lock (serverList.SyncRoot)
+                        {
+                            if (i >= serverList.Count)
+                                break;
+                            server = (ServerMsgInfo)serverList[i];
+                        }
+                        ping.Pinging(server.ServerIPAddress, 255, 65535u);
                         if (ping.Receive())
                         {
-                            ((ServerMsgInfo)serverList[i]).SendTimes = 0;
-                            setServerStatus(((ServerMsgInfo)serverList[i]).ServerIPAddress, i, true);
+                            server.SendTimes = 0;
+                            setServerStatus(server.ServerIPAddress, i, true);
                             break;
                         }
                         else
@@ -145,11 +154,11 @@ namespace Mail
                             // marks it online and resets its alert count.
                             for (int j = 0; j < 3; j++)
                             {
-                                ping.Pinging(((ServerMsgInfo)serverList[i]).ServerIPAddress, 255, 65535u);
+                                ping.Pinging(server.ServerIPAddress, 255, 65535u);
                                 if (ping.Receive())
                                 {
-                                    ((ServerMsgInfo)serverList[i]).SendTimes = 0;
-                                    setServerStatus(((ServerMsgInfo)serverList[i]).ServerIPAddress, i, true);
+                                    server.SendTimes = 0;
+                                    setServerStatus(server.ServerIPAddress, i, true);
                                     allLost = false;
                                     break;
                                 }
@@ -159,12 +168,12 @@ namespace Mail
                             // The row is set offline only while SendTimes is 0, that is, until the
                             // first alert of this outage succeeds. Later failed sweeps leave the
                             // row as it is.
-                            if (((ServerMsgInfo)serverList[i]).SendTimes == 0)
-                                setServerStatus(((ServerMsgInfo)serverList[i]).ServerIPAddress, i, false);
+                            if (server.SendTimes == 0)
+                                setServerStatus(server.ServerIPAddress, i, false);
                             // SendTimes counts successful alerts for the current outage. Once it
                             // reaches sendTimes, sweeps stop alerting until a reply resets it, so
                             // with sendTimes 1 a host that stays down is reported once.
-                            if (((ServerMsgInfo)serverList[i]).SendTimes >= sendTimes)
+                            if (server.SendTimes >= sendTimes)
                                 break;
                             bool send = false;
                             if (cbMail.Checked)
@@ -176,9 +185,9 @@ namespace Mail
                                 for (int j = 0; j < smtpSize; j++)
                                 {
                                     SmtpConfig mailHost = ((SmtpConfig)smtpList[j]);
-                                    string serverAddress = ((ServerMsgInfo)serverList[i]).ServerIPAddress;
+                                    string serverAddress = server.ServerIPAddress;
                                     string mailContent = mailContentAuto.Replace("$IP", serverAddress);
-                                    mailContent = mailContent.Replace("$SEC", "10");
+                                    mailContent = mailContent.Replace("$SEC", duration.ToString());
                                     ToolMail tm = new ToolMail(mailSubject, mailContent, mailRecverList, mailHost);
                                     if (tm.sendMail())
                                     {
@@ -195,7 +204,7 @@ namespace Mail
                                 // message.
                                 if (comPortOpened)
                                 {
-                                    if (ts.sendMessageGroup(smsRecverList, mailContentAuto + ((ServerMsgInfo)serverList[i]).ServerIPAddress + " 关机了。"))
+                                    if (ts.sendMessageGroup(smsRecverList, mailContentAuto.Replace("$IP", server.ServerIPAddress).Replace("$SEC", duration.ToString())))
                                     {
 
                                         send = true;
@@ -207,7 +216,7 @@ namespace Mail
                             // where every send failed tries again on the next sweep.
                             if (!send)
                                 break;
-                            ((ServerMsgInfo)serverList[i]).SendTimes += 1;
+                            server.SendTimes += 1;
                             break;
                         }
                     }
@@ -256,10 +265,10 @@ namespace Mail
                 // without a prompt and nothing is stored.
                 int durationTemp = Convert.ToInt32(tbHostDownDuration.Text.Trim());
                 int sendTimesTemp = Convert.ToInt32(tbTimesRemind.Text.Trim());
-                if (this.sendTimes > 1)
+                if (sendTimesTemp > 1)
                 {
-                    if (MessageBox.Show("提醒次数大于1，这样，在第一次提醒后，每隔" + this.duration + "秒就会再\n发一次提醒，直至发送" +
-                        this.sendTimes + "次，您确定这样吗？", "请确认", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                    if (MessageBox.Show("提醒次数大于1，这样，在第一次提醒后，每隔" + durationTemp + "秒就会再\n发一次提醒，直至发送" +
+                        sendTimesTemp + "次，您确定这样吗？", "请确认", MessageBoxButtons.YesNo) != DialogResult.Yes)
                     {
                         return;
                     }
@@ -346,7 +355,7 @@ namespace Mail
             // The password box is cleared before the count and duplicate checks, so a rejected add
             // needs the password typed again.
             tbPassword.Text = "";
-            if (smtpList.Count > 10)
+            if (smtpList.Count >= 10)
             {
                 MessageBox.Show("列表中的服务器已经有10个，过多的服务器会使得邮件\n的发送速度变慢！请整理该列表！");
                 return;
@@ -584,7 +593,10 @@ namespace Mail
                     xmldoc.Save(filename);
                     MessageBox.Show("保存成功！");
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show("保存没有成功！");
+                }
             }
         }
         /// <summary>
@@ -634,7 +646,10 @@ namespace Mail
                     temp1.Clear();
                     temp1 = null;
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show("导入没有成功！");
+                }
             }
         }
         /// <summary>
@@ -667,7 +682,10 @@ namespace Mail
                 xmldoc.Save("mail.xml");
                 MessageBox.Show("保存成功！");
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("保存没有成功！");
+            }
         }
         /// <summary>
         /// 保存短信配置
@@ -698,6 +716,7 @@ namespace Mail
             catch (Exception ex)
             {
                 Log.log("error", ex.Message);
+                MessageBox.Show("保存没有成功！");
             }
         }
         /// <summary>
@@ -829,6 +848,7 @@ namespace Mail
             catch (Exception ex)
             {
                 Log.log("error", ex.Message);
+                MessageBox.Show("保存没有成功！");
             }
 
         }
@@ -929,6 +949,7 @@ namespace Mail
                 catch (Exception ex)
                 {
                     Log.log("error", ex.Message);
+                    MessageBox.Show("导入没有成功！");
                 }
             }
         }
@@ -968,7 +989,10 @@ namespace Mail
                 temp1.Clear();
                 temp1 = null;
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("加载没有成功！");
+            }
         }
         /// <summary>
         /// “回车”键响应事件
@@ -1048,7 +1072,10 @@ namespace Mail
                 temp1.Clear();
                 temp1 = null;
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("加载没有成功！");
+            }
         }
         /// <summary>
         /// 另存到文件
@@ -1075,7 +1102,10 @@ namespace Mail
                     xmldoc.Save(filename);
                     MessageBox.Show("保存成功！");
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show("保存没有成功！");
+                }
             }
         }
         /// <summary>
@@ -1298,7 +1328,10 @@ namespace Mail
                 xmldoc.Save("monitser.xml");
                 MessageBox.Show("保存成功！");
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("保存没有成功！");
+            }
         }
         /// <summary>
         /// 加载列表
@@ -1338,7 +1371,10 @@ namespace Mail
                 temp1.Clear();
                 temp1 = null;
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("加载没有成功！");
+            }
         }
         /// <summary>
         /// 从文件导入
@@ -1379,7 +1415,10 @@ namespace Mail
                     temp1.Clear();
                     temp1 = null;
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show("导入没有成功！");
+                }
             }
         }
         /// <summary>
@@ -1414,7 +1453,10 @@ namespace Mail
                     xmldoc.Save(filename);
                     MessageBox.Show("保存成功！");
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show("保存没有成功！");
+                }
             }
         }
         /// <summary>

@@ -1,5 +1,7 @@
 using System.Collections;
+using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using netDumbster.smtp;
@@ -54,14 +56,35 @@ namespace Mail.Tests
                 Assert.True(h.WaitFor(() => smtp.ReceivedEmailCount == 1 && h.Modem.Count == 2), "no alert");
                 Assert.Equal("离线", Status(h));
                 Assert.Equal("来自聚生网管的邮件通知", smtp.ReceivedEmail[0].Subject);
-                Assert.Contains("您好，系统检测到127.0.0.2已经10秒没有响应了", smtp.ReceivedEmail[0].MessageParts[0].BodyData);
-                Assert.StartsWith("SMS to 13800000000: ", h.Modem[1]);
-                Assert.EndsWith("127.0.0.2 关机了。", h.Modem[1]);
+                Assert.Contains("您好，系统检测到127.0.0.2已经1秒没有响应了", smtp.ReceivedEmail[0].MessageParts[0].BodyData);
+                Assert.Equal("SMS to 13800000000: 您好，系统检测到127.0.0.2已经1秒没有响应了，请管理员检查！", h.Modem[1]);
 
                 // Later sweeps of the same outage send nothing more while sendTimes is 1.
                 h.WaitFor(() => false, 3);
                 Assert.Equal(1, smtp.ReceivedEmailCount);
                 Assert.Equal(2, h.Modem.Count);
+            }
+        }
+
+        [Fact]
+        public void HostReloadedWhileItsAlertGoesOutTurnsOfflineAgain()
+        {
+            using (Harness h = new Harness(withModem: true))
+            {
+                h.Type("tbSmsgRecver", "13800000000");
+                h.Click("btnAddSmsgRecver_Click");
+                // A stalled modem keeps the sweep in its alert while the list is saved and reloaded.
+                Process modem = (Process)typeof(Harness).GetField("modem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(h);
+                Process.Start("kill", "-STOP " + modem.Id).WaitForExit();
+                Watch(h, "127.0.0.2");
+                Assert.True(h.WaitFor(() => Status(h) == "离线"), "status: " + Status(h));
+                h.Click("btnMachSave_Click");
+                h.Click("btnMachLoad_Click");
+                Assert.Equal("加载", Status(h));
+                Process.Start("kill", "-CONT " + modem.Id).WaitForExit();
+
+                // The reloaded entry starts a new outage: the next sweep marks it offline.
+                Assert.True(h.WaitFor(() => Status(h) == "离线", 20), "status: " + Status(h));
             }
         }
 
