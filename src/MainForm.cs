@@ -21,7 +21,7 @@ namespace Mail
         private ArrayList smtpList = new ArrayList();
         private ArrayList mailRecverList = new ArrayList();
         private ArrayList smsRecverList = new ArrayList();
-        private ArrayList serverList = ArrayList.Synchronized(new ArrayList());//由ServerMsgInfo组成
+        private ArrayList serverList = new ArrayList();//由ServerMsgInfo组成
         /// <summary>
         /// $IP and $SEC are replaced in scanServers when an alert mail or SMS is built.
         /// </summary>
@@ -131,14 +131,8 @@ namespace Mail
                     for (int i = 0; i < serverList.Count; i++)
                     {
                         // The UI thread may clear or reload the list during a sweep, so the entry
-                        // is taken once, under the list's lock, and the sweep works on it alone.
-                        ServerMsgInfo server;
-                        lock (serverList.SyncRoot)
-                        {
-                            if (i >= serverList.Count)
-                                break;
-                            server = (ServerMsgInfo)serverList[i];
-                        }
+                        // is taken once and the sweep works on it alone.
+                        ServerMsgInfo server = (ServerMsgInfo)serverList[i];
                         ping.Pinging(server.ServerIPAddress, 255, 65535u);
                         if (ping.Receive())
                         {

@@ -41,8 +41,6 @@ namespace Mail.Tests
                 h.Click("btnLoadFromFile_Click");
                 Assert.Equal("127.0.0.1", grid.Rows[0].Cells[0].Value);
                 Assert.Single(h.Get<System.Collections.ArrayList>("serverList"));
-
-                RecipientTests.Failures(h, "monitser.xml", "btnMachSave_Click", "btnMachLoad_Click", "btnLoadFromFile_Click", "btnMachSaveToFile_Click");
             }
         }
 

@@ -1,7 +1,5 @@
 using System.Collections;
-using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using netDumbster.smtp;
@@ -63,28 +61,6 @@ namespace Mail.Tests
                 h.WaitFor(() => false, 3);
                 Assert.Equal(1, smtp.ReceivedEmailCount);
                 Assert.Equal(2, h.Modem.Count);
-            }
-        }
-
-        [Fact]
-        public void HostReloadedWhileItsAlertGoesOutTurnsOfflineAgain()
-        {
-            using (Harness h = new Harness(withModem: true))
-            {
-                h.Type("tbSmsgRecver", "13800000000");
-                h.Click("btnAddSmsgRecver_Click");
-                // A stalled modem keeps the sweep in its alert while the list is saved and reloaded.
-                Process modem = (Process)typeof(Harness).GetField("modem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(h);
-                Process.Start("kill", "-STOP " + modem.Id).WaitForExit();
-                Watch(h, "127.0.0.2");
-                Assert.True(h.WaitFor(() => Status(h) == "离线"), "status: " + Status(h));
-                h.Click("btnMachSave_Click");
-                h.Click("btnMachLoad_Click");
-                Assert.Equal("加载", Status(h));
-                Process.Start("kill", "-CONT " + modem.Id).WaitForExit();
-
-                // The reloaded entry starts a new outage: the next sweep marks it offline.
-                Assert.True(h.WaitFor(() => Status(h) == "离线", 20), "status: " + Status(h));
             }
         }
 

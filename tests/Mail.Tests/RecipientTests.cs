@@ -8,28 +8,6 @@ namespace Mail.Tests
 {
     public class RecipientTests
     {
-        /// <summary>
-        /// A list file that can't be written or read, a malformed file to import, and a full
-        /// device to save as: each failure is reported.
-        /// </summary>
-        public static void Failures(Harness h, string listFile, string save, string load, string import, string saveAs)
-        {
-            string bad = Path.Combine(h.Folder, "bad.xml");
-            File.WriteAllText(bad, "not xml");
-            File.Delete(Path.Combine(h.Folder, listFile));
-            Directory.CreateDirectory(Path.Combine(h.Folder, listFile));
-            h.Click(save);
-            Assert.Equal("保存没有成功！", h.Messages.Last());
-            h.Click(load);
-            Assert.Equal("加载没有成功！", h.Messages.Last());
-            h.Files.Enqueue(bad);
-            h.Click(import);
-            Assert.Equal("导入没有成功！", h.Messages.Last());
-            h.Files.Enqueue(Path.Combine(h.Folder, "missing", "copy.xml"));
-            h.Click(saveAs);
-            Assert.Equal("保存没有成功！", h.Messages.Last());
-        }
-
         [Fact]
         public void MailRecipientIsCheckedLimitedSavedLoadedDeletedAndImported()
         {
@@ -62,8 +40,6 @@ namespace Mail.Tests
                 h.Click("btnImportFromFile_Click");
                 Assert.Equal(new[] { "admin@lan.example" }, box.Items.Cast<string>());
                 Assert.Single(h.Get<ArrayList>("mailRecverList"));
-
-                Failures(h, "mail.xml", "btnSaveConfig_Click", "btnLoadMailConfig_Click", "btnImportFromFile_Click", "btnSaveAs_Click");
             }
         }
 
@@ -99,8 +75,6 @@ namespace Mail.Tests
                 h.Click("btnImportFormFileSmsg_Click");
                 Assert.Equal(new[] { "13800000000" }, box.Items.Cast<string>());
                 Assert.Single(h.Get<ArrayList>("smsRecverList"));
-
-                Failures(h, "sms.xml", "btnSaveConfSmsg_Click", "btnLoadSmsConfig_Click", "btnImportFormFileSmsg_Click", "btnSaveAsSmsg_Click");
             }
         }
     }

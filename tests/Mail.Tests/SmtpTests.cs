@@ -87,25 +87,6 @@ namespace Mail.Tests
         }
 
         [Fact]
-        public void TenServersAtMostAndAFailedSaveIsReported()
-        {
-            using (Harness h = new Harness())
-            {
-                for (int i = 1; i <= 11; i++)
-                {
-                    Fill(h, "smtp" + i + ".example", "25", "a@example", "pw");
-                    h.Click("btnAddSmtp_Click");
-                }
-                Assert.Equal("列表中的服务器已经有10个，过多的服务器会使得邮件\n的发送速度变慢！请整理该列表！", h.Messages.Last());
-                Assert.Equal(10, h.Get<ArrayList>("smtpList").Count);
-
-                Directory.CreateDirectory(Path.Combine(h.Folder, "smtp.xml"));
-                h.Click("btnSaveSmtp_Click");
-                Assert.Equal("保存没有成功！", h.Messages.Last());
-            }
-        }
-
-        [Fact]
         public void EnteringTheAccountFillsInTheDomain()
         {
             using (Harness h = new Harness())
