@@ -170,6 +170,10 @@ namespace Mail
                             if (server.SendTimes >= sendTimes)
                                 break;
                             bool send = false;
+                            // One alert text for both channels.
+                            string serverAddress = server.ServerIPAddress;
+                            string mailContent = mailContentAuto.Replace("$IP", serverAddress);
+                            mailContent = mailContent.Replace("$SEC", duration.ToString());
                             if (cbMail.Checked)
                             {
                                 int smtpSize = smtpList.Count;
@@ -179,9 +183,6 @@ namespace Mail
                                 for (int j = 0; j < smtpSize; j++)
                                 {
                                     SmtpConfig mailHost = ((SmtpConfig)smtpList[j]);
-                                    string serverAddress = server.ServerIPAddress;
-                                    string mailContent = mailContentAuto.Replace("$IP", serverAddress);
-                                    mailContent = mailContent.Replace("$SEC", duration.ToString());
                                     ToolMail tm = new ToolMail(mailSubject, mailContent, mailRecverList, mailHost);
                                     if (tm.sendMail())
                                     {
@@ -198,7 +199,7 @@ namespace Mail
                                 // message.
                                 if (comPortOpened)
                                 {
-                                    if (ts.sendMessageGroup(smsRecverList, mailContentAuto.Replace("$IP", server.ServerIPAddress).Replace("$SEC", duration.ToString())))
+                                    if (ts.sendMessageGroup(smsRecverList, mailContent))
                                     {
 
                                         send = true;
