@@ -148,8 +148,8 @@ namespace Mail
             this.colStatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.niMainProc = new System.Windows.Forms.NotifyIcon(this.components);
             this.cMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.DisplayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.tToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.displayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.lbCompanyName = new System.Windows.Forms.Label();
             this.label22 = new System.Windows.Forms.Label();
@@ -1355,24 +1355,24 @@ namespace Mail
             // cMenuStrip
             // 
             this.cMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.DisplayToolStripMenuItem,
-            this.tToolStripMenuItem});
+            this.displayToolStripMenuItem,
+            this.exitToolStripMenuItem});
             this.cMenuStrip.Name = "cMenuStrip";
             this.cMenuStrip.Size = new System.Drawing.Size(119, 48);
             // 
-            // DisplayToolStripMenuItem
+            // displayToolStripMenuItem
             // 
-            this.DisplayToolStripMenuItem.Name = "DisplayToolStripMenuItem";
-            this.DisplayToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
-            this.DisplayToolStripMenuItem.Text = "显示程序";
-            this.DisplayToolStripMenuItem.Click += new System.EventHandler(this.displayToolStripMenuItem_Click);
+            this.displayToolStripMenuItem.Name = "displayToolStripMenuItem";
+            this.displayToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.displayToolStripMenuItem.Text = "显示程序";
+            this.displayToolStripMenuItem.Click += new System.EventHandler(this.displayToolStripMenuItem_Click);
             // 
-            // tToolStripMenuItem
+            // exitToolStripMenuItem
             // 
-            this.tToolStripMenuItem.Name = "tToolStripMenuItem";
-            this.tToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
-            this.tToolStripMenuItem.Text = "退出程序";
-            this.tToolStripMenuItem.Click += new System.EventHandler(this.tToolStripMenuItem_Click);
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.exitToolStripMenuItem.Text = "退出程序";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // tabPage1
             // 
@@ -1720,8 +1720,8 @@ namespace Mail
         private Button btnStopMonitor;
         private NotifyIcon niMainProc;
         private ContextMenuStrip cMenuStrip;
-        private ToolStripMenuItem DisplayToolStripMenuItem;
-        private ToolStripMenuItem tToolStripMenuItem;
+        private ToolStripMenuItem displayToolStripMenuItem;
+        private ToolStripMenuItem exitToolStripMenuItem;
         private TabPage tabPage1;
         private Label label19;
         private Label label20;

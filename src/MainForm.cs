@@ -1512,7 +1512,7 @@ namespace Mail
         /// <summary>
         /// 从“退出程序”菜单退出
         /// </summary>
-        private void tToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("确定要退出程序吗？", "请确认", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;

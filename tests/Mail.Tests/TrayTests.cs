@@ -42,9 +42,9 @@ namespace Mail.Tests
                         {
                             menu.Stop();
                             h.Answers.Enqueue("No");
-                            h.Click("tToolStripMenuItem_Click");
+                            h.Click("exitToolStripMenuItem_Click");
                             monitorAliveAfterNo = monitor.IsAlive;
-                            h.Click("tToolStripMenuItem_Click");
+                            h.Click("exitToolStripMenuItem_Click");
                         };
                         menu.Start();
                         // Returns only when the loop ends.
