@@ -442,8 +442,8 @@ namespace Mail
                 string name = (string)lbSmtpHosts.SelectedItems[i];
                 for (int j = 0; j < smtpList.Count; j++)
                 {
-                    SmtpConfig com = (SmtpConfig)smtpList[j];
-                    if (com.Server.Equals(name))
+                    SmtpConfig mailHost = (SmtpConfig)smtpList[j];
+                    if (mailHost.Server.Equals(name))
                     {
                         smtpList.RemoveAt(j);
                         break;
@@ -456,8 +456,8 @@ namespace Mail
             lbSmtpHosts.Items.Clear();
             for (int j = 0; j < smtpList.Count; j++)
             {
-                SmtpConfig com = (SmtpConfig)smtpList[j];
-                lbSmtpHosts.Items.Add(com.Server);
+                SmtpConfig mailHost = (SmtpConfig)smtpList[j];
+                lbSmtpHosts.Items.Add(mailHost.Server);
             }
         }
         /// <summary>
@@ -516,11 +516,11 @@ namespace Mail
                 return;
             for (int i = 0; i < s; i++)
             {
-                string com1 = (string)lbMailRecver.SelectedItems[i];
+                string name = (string)lbMailRecver.SelectedItems[i];
                 for (int j = 0; j < mailRecverList.Count; j++)
                 {
-                    string com = (string)mailRecverList[j];
-                    if (com.Equals(com1))
+                    string recver = (string)mailRecverList[j];
+                    if (recver.Equals(name))
                     {
                         mailRecverList.RemoveAt(j);
                         break;
@@ -1014,11 +1014,11 @@ namespace Mail
                 return;
             for (int i = 0; i < s; i++)
             {
-                string com1 = (string)lbSmsgRecver.SelectedItems[i];
+                string name = (string)lbSmsgRecver.SelectedItems[i];
                 for (int j = 0; j < smsRecverList.Count; j++)
                 {
-                    string com = (string)smsRecverList[j];
-                    if (com.Equals(com1))
+                    string recver = (string)smsRecverList[j];
+                    if (recver.Equals(name))
                     {
                         smsRecverList.RemoveAt(j);
                         break;
@@ -1120,7 +1120,7 @@ namespace Mail
 
             // sended is a bit sum: 1 for mail, 2 for SMS, 3 for both and 0 for neither.
             int sended = 0;
-            SmtpConfig tm;//临时的
+            SmtpConfig mailHost;//临时的
             try
             {
                 if (cbSendManuallyMail.Checked)
@@ -1130,9 +1130,9 @@ namespace Mail
                     // successfully ends the loop.
                     for (int j = 0; j < smtpSize; j++)
                     {
-                        tm = ((SmtpConfig)smtpList[j]);
-                        ToolMail tem = new ToolMail(mailSubject, mailContentManu, mailRecverList, tm);
-                        if (tem.sendMail())
+                        mailHost = ((SmtpConfig)smtpList[j]);
+                        ToolMail tm = new ToolMail(mailSubject, mailContentManu, mailRecverList, mailHost);
+                        if (tm.sendMail())
                         {
                             Log.log("info", "Mail to admin success");
                             sended = 1;
@@ -1281,8 +1281,8 @@ namespace Mail
                 string ipaddr = this.dgvMachines.SelectedRows[i].Cells[0].Value.ToString();
                 for (int j = 0; j < serverList.Count; j++)
                 {
-                    string com = ((ServerMsgInfo)serverList[j]).ServerIPAddress;
-                    if (com.Equals(ipaddr))
+                    string ip = ((ServerMsgInfo)serverList[j]).ServerIPAddress;
+                    if (ip.Equals(ipaddr))
                     {
                         serverList.RemoveAt(j);
                         break;
