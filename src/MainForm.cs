@@ -530,7 +530,7 @@ namespace Mail
             lbMailRecver.Items.Clear();
             for (int j = 0; j < mailRecverList.Count; j++)
             {
-                lbMailRecver.Items.Add((string)mailRecverList[j]);
+                lbMailRecver.Items.Add(mailRecverList[j]);
             }
         }
         /// <summary>
@@ -623,8 +623,7 @@ namespace Mail
                     }
                     foreach (XmlNode xn in nodeList)
                     {
-                        XmlElement xe = (XmlElement)xn;
-                        temp1.Add(xe.InnerText);
+                        temp1.Add(xn.InnerText);
                         // Only the first matching element is used, in line with the one-recipient
                         // limit.
                         break;
@@ -636,7 +635,7 @@ namespace Mail
                     for (int i = 0; i < temp1.Count; i++)
                     {
                         mailRecverList.Add(temp1[i]);
-                        lbMailRecver.Items.Add((string)temp1[i]);
+                        lbMailRecver.Items.Add(temp1[i]);
                     }
                     temp1.Clear();
                     temp1 = null;
@@ -739,10 +738,8 @@ namespace Mail
                     }
                     foreach (XmlNode xn in nodeList)
                     {
-                        XmlElement xe = (XmlElement)xn;
-                        XmlNodeList xnlt = xe.ChildNodes;
                         SmtpConfig smtp = new SmtpConfig();
-                        foreach (XmlNode nd1 in xnlt)
+                        foreach (XmlNode nd1 in xn.ChildNodes)
                         {
                             // A comment or text node inside serveritem fails this cast and
                             // abandons the whole import through the catch below.
@@ -927,8 +924,7 @@ namespace Mail
                     }
                     foreach (XmlNode xn in nodeList)
                     {
-                        XmlElement xe = (XmlElement)xn;
-                        temp1.Add(xe.InnerText);
+                        temp1.Add(xn.InnerText);
                         break;
                     }
                     smsRecverList.Clear();
@@ -936,7 +932,7 @@ namespace Mail
                     for (int i = 0; i < temp1.Count; i++)
                     {
                         smsRecverList.Add(temp1[i]);
-                        lbSmsgRecver.Items.Add((string)temp1[i]);
+                        lbSmsgRecver.Items.Add(temp1[i]);
                     }
                     temp1.Clear();
                     temp1 = null;
@@ -970,8 +966,7 @@ namespace Mail
                 }
                 foreach (XmlNode xn in nodeList)
                 {
-                    XmlElement xe = (XmlElement)xn;
-                    temp1.Add(xe.InnerText);
+                    temp1.Add(xn.InnerText);
                     break;
                 }
                 mailRecverList.Clear();
@@ -979,7 +974,7 @@ namespace Mail
                 for (int i = 0; i < temp1.Count; i++)
                 {
                     mailRecverList.Add(temp1[i]);
-                    lbMailRecver.Items.Add((string)temp1[i]);
+                    lbMailRecver.Items.Add(temp1[i]);
                 }
                 temp1.Clear();
                 temp1 = null;
@@ -1028,7 +1023,7 @@ namespace Mail
             lbSmsgRecver.Items.Clear();
             for (int j = 0; j < smsRecverList.Count; j++)
             {
-                lbSmsgRecver.Items.Add((string)smsRecverList[j]);
+                lbSmsgRecver.Items.Add(smsRecverList[j]);
             }
         }
         /// <summary>
@@ -1053,8 +1048,7 @@ namespace Mail
                 }
                 foreach (XmlNode xn in nodeList)
                 {
-                    XmlElement xe = (XmlElement)xn;
-                    temp1.Add(xe.InnerText);
+                    temp1.Add(xn.InnerText);
                     break;
                 }
                 smsRecverList.Clear();
@@ -1062,7 +1056,7 @@ namespace Mail
                 for (int i = 0; i < temp1.Count; i++)
                 {
                     smsRecverList.Add(temp1[i]);
-                    lbSmsgRecver.Items.Add((string)temp1[i]);
+                    lbSmsgRecver.Items.Add(temp1[i]);
                 }
                 temp1.Clear();
                 temp1 = null;
@@ -1110,9 +1104,8 @@ namespace Mail
         {
             this.mailContentManu = tbManuallyContent.Text.Trim();
             long dangqiantime = DateTime.Now.Ticks;
-            // Ticks are 100 ns units, so 60 * 10,000,000 = 600,000,000 ticks is one minute.
             // lastManualSendSms starts at 0, so the first click always passes.
-            if (dangqiantime - lastManualSendSms < 60 * 10000000L)
+            if (dangqiantime - lastManualSendSms < TimeSpan.TicksPerMinute)
             {
                 MessageBox.Show("您好，两次发送短信的时间间隔是一分钟。");
                 return;
@@ -1350,10 +1343,9 @@ namespace Mail
                 }
                 foreach (XmlNode xn in nodeList)
                 {
-                    XmlElement xe = (XmlElement)xn;
                     // Only the first server element is loaded, matching the one-host limit, and
                     // SendTimes starts at 0.
-                    temp1.Add(new ServerMsgInfo(xe.InnerText, 0));
+                    temp1.Add(new ServerMsgInfo(xn.InnerText, 0));
                     break;
                 }
                 serverList.Clear();
@@ -1396,8 +1388,7 @@ namespace Mail
                     }
                     foreach (XmlNode xn in nodeList)
                     {
-                        XmlElement xe = (XmlElement)xn;
-                        temp1.Add(new ServerMsgInfo(xe.InnerText, 0));
+                        temp1.Add(new ServerMsgInfo(xn.InnerText, 0));
                         break;
                     }
                     serverList.Clear();
