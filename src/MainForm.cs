@@ -171,8 +171,7 @@ namespace Mail
                                 break;
                             bool send = false;
                             // One alert text for both channels.
-                            string serverAddress = server.ServerIPAddress;
-                            string mailContent = mailContentAuto.Replace("$IP", serverAddress);
+                            string mailContent = mailContentAuto.Replace("$IP", server.ServerIPAddress);
                             mailContent = mailContent.Replace("$SEC", duration.ToString());
                             if (cbMail.Checked)
                             {
